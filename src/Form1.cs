@@ -20,8 +20,8 @@ namespace GETSN
         [AccessedThroughProperty("Label2")]
         private Label _Label2;
 
-        [AccessedThroughProperty("อพเดทโรปแกรมToolStripMenuItem")]
-        private ToolStripMenuItem _อพเดทโรปแกรมToolStripMenuItem;
+        [AccessedThroughProperty("อพเดทโปรแกรมToolStripMenuItem")]
+        private ToolStripMenuItem _อพเดทโปรแกรมToolStripMenuItem;
 
         [AccessedThroughProperty("AboutToolStripMenuItem")]
         private ToolStripMenuItem _AboutToolStripMenuItem;
@@ -62,8 +62,8 @@ namespace GETSN
         [AccessedThroughProperty("ไฟลToolStripMenuItem")]
         private ToolStripMenuItem _ไฟลToolStripMenuItem;
 
-        [AccessedThroughProperty("ดาววนโหลดรปToolStripMenuItem")]
-        private ToolStripMenuItem _ดาววนโหลดรปToolStripMenuItem;
+        [AccessedThroughProperty("ดาวนโหลดรปToolStripMenuItem")]
+        private ToolStripMenuItem _ดาวนโหลดรปToolStripMenuItem;
 
         private IContainer components;
 
@@ -104,7 +104,7 @@ namespace GETSN
             components = new Container();
             ComponentResourceManager manager = new ComponentResourceManager(typeof(Form1));
             Label2 = new Label();
-            อพเดทโรปแกรมToolStripMenuItem = new ToolStripMenuItem();
+            อพเดทโปรแกรมToolStripMenuItem = new ToolStripMenuItem();
             AboutToolStripMenuItem = new ToolStripMenuItem();
             Button5 = new Button();
             Button4 = new Button();
@@ -118,7 +118,7 @@ namespace GETSN
             WebBrowser1 = new WebBrowser();
             Timer1 = new Timer(components);
             ไฟลToolStripMenuItem = new ToolStripMenuItem();
-            ดาววนโหลดรปToolStripMenuItem = new ToolStripMenuItem();
+            ดาวนโหลดรปToolStripMenuItem = new ToolStripMenuItem();
             MenuStrip1.SuspendLayout();
             SuspendLayout();
             Label2.AutoSize = true;
@@ -127,10 +127,10 @@ namespace GETSN
             Label2.Size = new Size(0x10d, 13);
             Label2.TabIndex = 20;
             Label2.Text = "โปรแกรมนี้เพื่ออำนวยความสะดวกในการทำงานเท่านั้น !";
-            อพเดทโรปแกรมToolStripMenuItem.Name = "อพเดทโรปแกรมToolStripMenuItem";
-            อพเดทโรปแกรมToolStripMenuItem.Size = new Size(0x91, 0x16);
-            อพเดทโรปแกรมToolStripMenuItem.Text = "อัพเดทโปรแกรม";
-            AboutToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { อพเดทโรปแกรมToolStripMenuItem });
+            อพเดทโปรแกรมToolStripMenuItem.Name = "อพเดทโปรแกรมToolStripMenuItem";
+            อพเดทโปรแกรมToolStripMenuItem.Size = new Size(0x91, 0x16);
+            อพเดทโปรแกรมToolStripMenuItem.Text = "อัพเดทโปรแกรม";
+            AboutToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { อพเดทโปรแกรมToolStripMenuItem });
             AboutToolStripMenuItem.Name = "AboutToolStripMenuItem";
             AboutToolStripMenuItem.Size = new Size(0x36, 20);
             AboutToolStripMenuItem.Text = "เกี่ยวกับ";
@@ -194,13 +194,13 @@ namespace GETSN
             WebBrowser1.TabIndex = 0x17;
             WebBrowser1.Url = new Uri("https://www.toolupdates.example/vs_vb.html", UriKind.Absolute);
             Timer1.Interval = 0x3e8;
-            ไฟลToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { ดาววนโหลดรปToolStripMenuItem });
+            ไฟลToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { ดาวนโหลดรปToolStripMenuItem });
             ไฟลToolStripMenuItem.Name = "ไฟลToolStripMenuItem";
             ไฟลToolStripMenuItem.Size = new Size(0x24, 20);
             ไฟลToolStripMenuItem.Text = "เมนู";
-            ดาววนโหลดรปToolStripMenuItem.Name = "ดาววนโหลดรปToolStripMenuItem";
-            ดาววนโหลดรปToolStripMenuItem.Size = new Size(0x9b, 0x16);
-            ดาววนโหลดรปToolStripMenuItem.Text = "ดาวน์โหลดรูปภาพ";
+            ดาวนโหลดรปToolStripMenuItem.Name = "ดาวนโหลดรปToolStripMenuItem";
+            ดาวนโหลดรปToolStripMenuItem.Size = new Size(0x9b, 0x16);
+            ดาวนโหลดรปToolStripMenuItem.Text = "ดาวน์โหลดรูปภาพ";
             AutoScaleDimensions = new SizeF(6f, 13f);
             AutoScaleMode = AutoScaleMode.Font;
             BackColor = SystemColors.ControlLight;
@@ -235,23 +235,23 @@ namespace GETSN
             set => this._Label2 = value;
         }
 
-        internal virtual ToolStripMenuItem อพเดทโรปแกรมToolStripMenuItem
+        internal virtual ToolStripMenuItem อพเดทโปรแกรมToolStripMenuItem
         {
-            get => this._อพเดทโรปแกรมToolStripMenuItem;
+            get => this._อพเดทโปรแกรมToolStripMenuItem;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 // A new delegate to the same method compares equal to the one added before, so
                 // removing it here detaches the handler that was attached earlier.
-                EventHandler handler = new EventHandler(this.อพเดทโรปแกรมToolStripMenuItem_Click);
-                if (this._อพเดทโรปแกรมToolStripMenuItem != null)
+                EventHandler handler = new EventHandler(this.อพเดทโปรแกรมToolStripMenuItem_Click);
+                if (this._อพเดทโปรแกรมToolStripMenuItem != null)
                 {
-                    this._อพเดทโรปแกรมToolStripMenuItem.Click -= handler;
+                    this._อพเดทโปรแกรมToolStripMenuItem.Click -= handler;
                 }
-                this._อพเดทโรปแกรมToolStripMenuItem = value;
-                if (this._อพเดทโรปแกรมToolStripMenuItem != null)
+                this._อพเดทโปรแกรมToolStripMenuItem = value;
+                if (this._อพเดทโปรแกรมToolStripMenuItem != null)
                 {
-                    this._อพเดทโรปแกรมToolStripMenuItem.Click += handler;
+                    this._อพเดทโปรแกรมToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -455,21 +455,21 @@ namespace GETSN
             set => this._ไฟลToolStripMenuItem = value;
         }
 
-        internal virtual ToolStripMenuItem ดาววนโหลดรปToolStripMenuItem
+        internal virtual ToolStripMenuItem ดาวนโหลดรปToolStripMenuItem
         {
-            get => this._ดาววนโหลดรปToolStripMenuItem;
+            get => this._ดาวนโหลดรปToolStripMenuItem;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(this.ดาววนโหลดรปToolStripMenuItem_Click);
-                if (this._ดาววนโหลดรปToolStripMenuItem != null)
+                EventHandler handler = new EventHandler(this.ดาวนโหลดรปToolStripMenuItem_Click);
+                if (this._ดาวนโหลดรปToolStripMenuItem != null)
                 {
-                    this._ดาววนโหลดรปToolStripMenuItem.Click -= handler;
+                    this._ดาวนโหลดรปToolStripMenuItem.Click -= handler;
                 }
-                this._ดาววนโหลดรปToolStripMenuItem = value;
-                if (this._ดาววนโหลดรปToolStripMenuItem != null)
+                this._ดาวนโหลดรปToolStripMenuItem = value;
+                if (this._ดาวนโหลดรปToolStripMenuItem != null)
                 {
-                    this._ดาววนโหลดรปToolStripMenuItem.Click += handler;
+                    this._ดาวนโหลดรปToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -478,7 +478,7 @@ namespace GETSN
         /// Opens the update page in the default browser; the in-form browser is used only for the
         /// version check.
         /// </summary>
-        private void อพเดทโรปแกรมToolStripMenuItem_Click(object sender, EventArgs e)
+        private void อพเดทโปรแกรมToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Process.Start("https://www.toolupdates.example/updates/");
         }
@@ -621,7 +621,7 @@ namespace GETSN
         /// <summary>
         /// Opens the picture download list in the default browser.
         /// </summary>
-        private void ดาววนโหลดรปToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ดาวนโหลดรปToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Process.Start("https://www.toolupdates.example/updates/list.php");
         }
