@@ -50,8 +50,8 @@ namespace GETSN
         [AccessedThroughProperty("Button6")]
         private Button _Button6;
 
-        [AccessedThroughProperty("เวอรชน11ToolStripMenuItem")]
-        private ToolStripMenuItem _เวอรชน11ToolStripMenuItem;
+        [AccessedThroughProperty("เวอรชน13ToolStripMenuItem")]
+        private ToolStripMenuItem _เวอรชน13ToolStripMenuItem;
 
         [AccessedThroughProperty("WebBrowser1")]
         private WebBrowser _WebBrowser1;
@@ -113,7 +113,7 @@ namespace GETSN
             Button2 = new Button();
             Button1 = new Button();
             MenuStrip1 = new MenuStrip();
-            เวอรชน11ToolStripMenuItem = new ToolStripMenuItem();
+            เวอรชน13ToolStripMenuItem = new ToolStripMenuItem();
             Button6 = new Button();
             WebBrowser1 = new WebBrowser();
             Timer1 = new Timer(components);
@@ -171,15 +171,15 @@ namespace GETSN
             Button1.Text = "เปิด Disk Management";
             Button1.UseVisualStyleBackColor = true;
             MenuStrip1.BackColor = SystemColors.ControlLight;
-            MenuStrip1.Items.AddRange(new ToolStripItem[] { ไฟลToolStripMenuItem, AboutToolStripMenuItem, เวอรชน11ToolStripMenuItem });
+            MenuStrip1.Items.AddRange(new ToolStripItem[] { ไฟลToolStripMenuItem, AboutToolStripMenuItem, เวอรชน13ToolStripMenuItem });
             MenuStrip1.Location = new Point(0, 0);
             MenuStrip1.Name = "MenuStrip1";
             MenuStrip1.Size = new Size(0x116, 0x18);
             MenuStrip1.TabIndex = 0x15;
             MenuStrip1.Text = "MenuStrip1";
-            เวอรชน11ToolStripMenuItem.Name = "เวอรชน11ToolStripMenuItem";
-            เวอรชน11ToolStripMenuItem.Size = new Size(70, 20);
-            เวอรชน11ToolStripMenuItem.Text = "เวอร์ชั่น 1.3";
+            เวอรชน13ToolStripMenuItem.Name = "เวอรชน13ToolStripMenuItem";
+            เวอรชน13ToolStripMenuItem.Size = new Size(70, 20);
+            เวอรชน13ToolStripMenuItem.Text = "เวอร์ชั่น 1.3";
             Button6.Location = new Point(0x36, 0xb8);
             Button6.Name = "Button6";
             Button6.Size = new Size(0xac, 0x17);
@@ -403,11 +403,11 @@ namespace GETSN
             }
         }
 
-        internal virtual ToolStripMenuItem เวอรชน11ToolStripMenuItem
+        internal virtual ToolStripMenuItem เวอรชน13ToolStripMenuItem
         {
-            get => this._เวอรชน11ToolStripMenuItem;
+            get => this._เวอรชน13ToolStripMenuItem;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set => this._เวอรชน11ToolStripMenuItem = value;
+            set => this._เวอรชน13ToolStripMenuItem = value;
         }
 
         internal virtual WebBrowser WebBrowser1
