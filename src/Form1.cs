@@ -503,15 +503,13 @@ namespace GETSN
             // user sees a "not found" box instead of a crash.
             try
             {
-                string fileName = "C:\\Program Files (x86)\\OpenOffice 4\\program\\soffice.exe";
-                Process.Start(fileName);
+                Process.Start("C:\\Program Files (x86)\\OpenOffice 4\\program\\soffice.exe");
             }
             catch (Exception exception1)
             {
                 // SetProjectError and ClearProjectError keep the Visual Basic Err object in step
                 // with the caught exception; the exception itself is otherwise unused.
                 ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
                 Interaction.MsgBox("ไม่พบโปรแกรม OpenOffice 4", MsgBoxStyle.Critical, null);
                 ProjectData.ClearProjectError();
             }
@@ -529,13 +527,11 @@ namespace GETSN
             // Same pattern as the OpenOffice button: a missing file is reported, not thrown.
             try
             {
-                string fileName = @"C:\Program Files\Bitdefender\Endpoint Security\epconsole.exe";
-                Process.Start(fileName);
+                Process.Start(@"C:\Program Files\Bitdefender\Endpoint Security\epconsole.exe");
             }
             catch (Exception exception1)
             {
                 ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
                 Interaction.MsgBox("ไม่พบโปรแกรม Bitdefender", MsgBoxStyle.Critical, null);
                 ProjectData.ClearProjectError();
             }
@@ -550,17 +546,15 @@ namespace GETSN
 
         private void Button4_Click(object sender, EventArgs e)
         {
-            // The path contains a space, which Process.Start(fileName) handles as a single file
+            // The path contains a space, which Process.Start handles as a single file
             // name without extra quoting.
             try
             {
-                string fileName = @"C:\Program Files\Sophos\Sophos UI\Sophos UI.exe";
-                Process.Start(fileName);
+                Process.Start(@"C:\Program Files\Sophos\Sophos UI\Sophos UI.exe");
             }
             catch (Exception exception1)
             {
                 ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
                 Interaction.MsgBox("ไม่พบโปรแกรม Sophos", MsgBoxStyle.Critical, null);
                 ProjectData.ClearProjectError();
             }
